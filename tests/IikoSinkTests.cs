@@ -27,6 +27,7 @@ public class IikoSinkTests
         var withException = Write(l => l.Error(new TimeoutException("late"), "Failed"));
         Assert.StartsWith("ERROR Failed System.TimeoutException: late", withException);
         Assert.Equal("ERROR Failed", Write(l => l.Error("Failed")));
-        Assert.Equal("WARN Slow", Write(l => l.Debug("Slow")));
+        Assert.StartsWith("ERROR Down System.TimeoutException: late", Write(l => l.Fatal(new TimeoutException("late"), "Down")));
+        Assert.Equal("INFO Slow", Write(l => l.Debug("Slow")));
     }
 }

@@ -18,7 +18,7 @@ namespace Plugin.Extension.LogEventSinks
         {
             var message = logEvent.RenderMessage(_formatProvider);
                 
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 if (logEvent.Exception != null)
                     PluginContext.Log.Error(message, logEvent.Exception);
@@ -29,7 +29,7 @@ namespace Plugin.Extension.LogEventSinks
             }
             else
             {
-                if (logEvent.Level == LogEventLevel.Information)
+                if (logEvent.Level <= LogEventLevel.Information)
                     PluginContext.Log.Info(message);
                 else
                     PluginContext.Log.Warn(message);
